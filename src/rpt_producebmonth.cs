@@ -1,0 +1,9 @@
+using System;
+using CrystalDecisions.CrystalReports.Engine;
+
+namespace welvenor
+{
+	public class rpt_producebmonth : ReportClass
+	{
+	}
+}

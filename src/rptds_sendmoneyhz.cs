@@ -1,0 +1,9 @@
+using System;
+
+namespace welvenor
+{
+	[Serializable()]
+	public class rptds_sendmoneyhz : System.Data.DataSet
+	{
+	}
+}
