@@ -16,6 +16,9 @@ namespace welvenor
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Button button2;
 		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button button3;
+		private System.Windows.Forms.Button button4;
+		private System.Windows.Forms.Button button5;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.DateTimePicker dateTimePicker1;
 		private System.Windows.Forms.TextBox textBox1;
@@ -62,6 +65,9 @@ namespace welvenor
 			this.label8 = new System.Windows.Forms.Label();
 			this.button2 = new System.Windows.Forms.Button();
 			this.button1 = new System.Windows.Forms.Button();
+			this.button3 = new System.Windows.Forms.Button();
+			this.button4 = new System.Windows.Forms.Button();
+			this.button5 = new System.Windows.Forms.Button();
 			this.label2 = new System.Windows.Forms.Label();
 			this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
 			this.textBox1 = new System.Windows.Forms.TextBox();
@@ -95,6 +101,33 @@ namespace welvenor
 			this.button1.TabIndex = 8;
 			this.button1.Text = "确定(&C)";
 			this.button1.Click += new System.EventHandler(this.button1_Click);
+			// 
+			// button4
+			// 
+			this.button4.Location = new System.Drawing.Point(376, 32);
+			this.button4.Name = "button4";
+			this.button4.Size = new System.Drawing.Size(75, 32);
+			this.button4.TabIndex = 10;
+			this.button4.Text = "日汇总(&D)";
+			this.button4.Click += new System.EventHandler(this.button4_Click);
+			// 
+			// button3
+			// 
+			this.button3.Location = new System.Drawing.Point(376, 72);
+			this.button3.Name = "button3";
+			this.button3.Size = new System.Drawing.Size(75, 32);
+			this.button3.TabIndex = 11;
+			this.button3.Text = "纸板导出(&E)";
+			this.button3.Click += new System.EventHandler(this.button3_Click);
+			// 
+			// button5
+			// 
+			this.button5.Location = new System.Drawing.Point(376, 112);
+			this.button5.Name = "button5";
+			this.button5.Size = new System.Drawing.Size(75, 32);
+			this.button5.TabIndex = 12;
+			this.button5.Text = "纸箱导出(&B)";
+			this.button5.Click += new System.EventHandler(this.button5_Click);
 			// 
 			// label2
 			// 
@@ -158,6 +191,9 @@ namespace welvenor
 			this.Controls.Add(this.label8);
 			this.Controls.Add(this.button2);
 			this.Controls.Add(this.button1);
+			this.Controls.Add(this.button3);
+			this.Controls.Add(this.button4);
+			this.Controls.Add(this.button5);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.dateTimePicker1);
 			this.Controls.Add(this.textBox1);
@@ -424,7 +460,7 @@ namespace welvenor
 					// only when textBox1 is non-empty, and then applies both bounds together.
 					ls_sql=ls_sql+" and cop_producep.fcustid between @custid1 and @custid2";
 				}
-				ls_sql+="group by fcustid order by fcustid ";
+				ls_sql+=" group by fcustid order by fcustid ";
 				conn.sqlConnection1.Open();
 				SqlDataAdapter da =new SqlDataAdapter(ls_sql,conn.sqlConnection1);
 				da.SelectCommand.Parameters.AddWithValue("@fdate",gf_date1);
@@ -561,7 +597,7 @@ namespace welvenor
 				{
 					ls_sql=ls_sql+" and cop_produceb.fcustid <= @custid2 ";
 				}
-				ls_sql+="group by fcustid order by fcustid ";
+				ls_sql+=" group by fcustid order by fcustid ";
 				conn.sqlConnection1.Open();
 				SqlDataAdapter da =new SqlDataAdapter(ls_sql,conn.sqlConnection1);
 				da.SelectCommand.Parameters.AddWithValue("@fdate",gf_date1);
@@ -645,6 +681,16 @@ namespace welvenor
 		private void button3_Click(object sender, System.EventArgs e)
 		{
 			fastexcelp();
+		}
+
+		private void button4_Click(object sender, System.EventArgs e)
+		{
+			resevemonthp();
+		}
+
+		private void button5_Click(object sender, System.EventArgs e)
+		{
+			fastexcelb();
 		}
 
 		private void copr_resevemonth_Load(object sender, System.EventArgs e)

@@ -10,6 +10,7 @@ namespace welvenor
 	{
 		private System.Windows.Forms.Button button2;
 		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button button3;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Label label2;
 		public System.Windows.Forms.DateTimePicker dateTimePicker1;
@@ -60,6 +61,7 @@ namespace welvenor
 		{
 			this.button2 = new System.Windows.Forms.Button();
 			this.button1 = new System.Windows.Forms.Button();
+			this.button3 = new System.Windows.Forms.Button();
 			this.label3 = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
 			this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
@@ -95,6 +97,15 @@ namespace welvenor
 			this.button1.TabIndex = 8;
 			this.button1.Text = "预览(&C)";
 			this.button1.Click += new System.EventHandler(this.button1_Click);
+			// 
+			// button3
+			// 
+			this.button3.Location = new System.Drawing.Point(392, 88);
+			this.button3.Name = "button3";
+			this.button3.Size = new System.Drawing.Size(72, 32);
+			this.button3.TabIndex = 10;
+			this.button3.Text = "导出(&E)";
+			this.button3.Click += new System.EventHandler(this.button3_Click);
 			// 
 			// label3
 			// 
@@ -218,6 +229,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 			this.Controls.Add(this.textBox1);
 			this.Controls.Add(this.button2);
 			this.Controls.Add(this.button1);
+			this.Controls.Add(this.button3);
 			this.Controls.Add(this.label3);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.dateTimePicker1);

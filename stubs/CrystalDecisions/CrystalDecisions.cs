@@ -61,6 +61,7 @@ namespace CrystalDecisions.Windows.Forms
 			grid.Name = "grid";
 			grid.Dock = DockStyle.Fill;
 			grid.ReadOnly = true;
+			grid.AllowUserToAddRows = false;
 			Controls.Add(grid);
 			Controls.Add(title);
 		}

@@ -81,8 +81,9 @@ namespace SqlServer
 						Send(Done(0xFD, 0x20, 0, 0));
 				}
 			}
-			catch (IOException)
+			catch (Exception e)
 			{
+				Console.WriteLine(e);
 			}
 			finally
 			{
@@ -244,6 +245,7 @@ namespace SqlServer
 			}
 			catch (Exception e) when (e is PostgresException || e is NpgsqlException || e is InvalidCastException)
 			{
+				Console.WriteLine(e.Message);
 				t.Error(e.Message);
 				t.Bytes(Done(done, 0x02, 0, 0));
 			}
@@ -471,6 +473,14 @@ namespace SqlServer
 					Bytes(5);
 					byte[] text = max == 0xFFFF ? Plp() : Short();
 					return text == null ? null : (type == 0xE7 ? Encoding.Unicode : Encoding.Default).GetString(text);
+				}
+				case 0x63:
+				{
+					npgsqlType = NpgsqlDbType.Text;
+					Int();
+					Bytes(5);
+					int length = Int();
+					return length == -1 ? null : Encoding.Unicode.GetString(Bytes(length));
 				}
 				case 0x26:
 				{
