@@ -3,5 +3,6 @@
 #   bash start.sh [copr_resevemonth|invr_invoicemonth]
 set -euo pipefail
 cd "$(dirname "$0")"
+[ -f src/bin/Debug/net48/welvenor.exe ] || dotnet build welvenor.slnx
 bash .ci/services
 exec mono src/bin/Debug/net48/welvenor.exe "${1:-copr_resevemonth}"
