@@ -74,7 +74,10 @@ namespace SqlServer
 					else if (type == 0x10)
 						Send(Login());
 					else if (type == 0x01)
-						Send(Execute(Encoding.Unicode.GetString(message, Headers(message), message.Length - Headers(message)), new List<NpgsqlParameter>(), false));
+					{
+						int start = Headers(message);
+						Send(Execute(Encoding.Unicode.GetString(message, start, message.Length - start), new List<NpgsqlParameter>(), false));
+					}
 					else if (type == 0x03)
 						Send(Rpc(message));
 					else if (type == 0x06)
