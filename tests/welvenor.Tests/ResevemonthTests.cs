@@ -110,14 +110,21 @@ namespace welvenor.Tests
 			Assert.Equal(new[] { "C001" }, Ui.ReportRows().Select(r => r["fcustid"]));
 		}
 
+		// A name cell as its text, an amount cell as a decimal.
+		private static object Cell(string address)
+		{
+			object value = Ui.Cell(address);
+			return value is string ? value : Convert.ToDecimal(value);
+		}
+
 		private static void Sheet(string title)
 		{
 			Assert.Equal(title, Ui.Cell("P1"));
 			Assert.Equal("客户名称", Ui.Cell("A2"));
 			Assert.Equal("1号", Ui.Cell("B2"));
 			Assert.Equal("合计", Ui.Cell("AG2"));
-			Assert.Equal(new object[] { "甲纸品", 20m, 5m, 8m, 43m }, new[] { "A3", "B3", "I3", "N3", "AG3" }.Select(a => Ui.Cell(a) is string ? Ui.Cell(a) : Convert.ToDecimal(Ui.Cell(a))));
-			Assert.Equal(new object[] { "乙包装", 7m, 0m, 7m }, new[] { "A4", "B4", "C4", "AG4" }.Select(a => Ui.Cell(a) is string ? Ui.Cell(a) : Convert.ToDecimal(Ui.Cell(a))));
+			Assert.Equal(new object[] { "甲纸品", 20m, 5m, 8m, 43m }, new[] { "A3", "B3", "I3", "N3", "AG3" }.Select(Cell));
+			Assert.Equal(new object[] { "乙包装", 7m, 0m, 7m }, new[] { "A4", "B4", "C4", "AG4" }.Select(Cell));
 			Assert.Null(Ui.Cell("A5"));
 		}
 
