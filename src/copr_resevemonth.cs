@@ -224,11 +224,11 @@ namespace welvenor
              int month1 = int.Parse(this.dateTimePicker1.Value.Month.ToString());
              int month2 = int.Parse(this.dateTimePicker2.Value.Month.ToString());
             string ls_sql;
-            // Year and month are bounded separately: a row passes when year(fcdate) lies in
-            // year1..year2 and month(fcdate) lies in month1..month2. The numbers go in as quoted
-            // literals such as '2024', which SQL Server converts to int to compare with year() and
-            // month().
-            ls_sql = "select fcustid,fcustname,count(*)as fcount,left(convert(varchar(10),fcdate,12),4)as fmonth,round(sum(fqty*fprice),2)as fmoney from copm_orderp inner join copp_orderp on copm_orderp.fno=copp_orderp.fno  where  fprice >0 and year(fcdate) between '" + year1 + "'and '" + year2 + "'and month(fcdate) between '" + month1 + "'and '" + month2 + "'";
+            // Year and month are bounded together as yyyymm: a row passes when
+            // year(fcdate)*100+month(fcdate) lies in year1*100+month1..year2*100+month2, so a range
+            // may cross a year end. The numbers go in as quoted literals such as '202403', which
+            // SQL Server converts to int to compare with year() and month().
+            ls_sql = "select fcustid,fcustname,count(*)as fcount,left(convert(varchar(10),fcdate,12),4)as fmonth,round(sum(fqty*fprice),2)as fmoney from copm_orderp inner join copp_orderp on copm_orderp.fno=copp_orderp.fno  where  fprice >0 and year(fcdate)*100+month(fcdate) between '" + (year1*100+month1) + "'and '" + (year2*100+month2) + "'";
 			if(this.textBox1.Text!="")
 			{
 				// This filter is added only when a starting code is given. The Validated handlers

@@ -52,6 +52,15 @@ namespace welvenor.Tests
 		}
 
 		[Fact]
+		public void Confirm_takes_a_month_range_across_a_year_end()
+		{
+			Orders();
+			Range("C001", "C002", new DateTime(2023, 12, 1), new DateTime(2024, 2, 1));
+			Assert.Empty(Ui.Click(form, "button1"));
+			Assert.Equal(new[] { "2401", "2402", "2402" }, Ui.ReportRows().Select(r => r["fmonth"]));
+		}
+
+		[Fact]
 		public void Confirm_without_a_start_code_takes_every_customer()
 		{
 			Orders();
