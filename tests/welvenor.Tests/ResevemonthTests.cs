@@ -24,10 +24,11 @@ namespace welvenor.Tests
 			Db.Exec("insert into copp_orderp (fno,fqty,fprice) values ('O1',10,2.5),('O1',4,1.25),('O1',9,0),('O2',3,10),('O3',100,0.3),('O4',1,1),('O5',1,1)");
 		}
 
+		// January 2024, and one February order of C001 that stays out of January's figures.
 		private static void Produce(string table)
 		{
-			Db.Exec("insert into " + table + " (fcustid,fcustname,forderdate,fqty,fprice) values ('C001','甲纸品',@p0,10,2),('C001','甲纸品',@p1,5,3),('C001','甲纸品',@p2,8,1),('C002','乙包装',@p0,7,1),('C003','丙印刷',@p0,1,1)",
-				new DateTime(2024, 1, 1), new DateTime(2024, 1, 8), new DateTime(2024, 1, 13));
+			Db.Exec("insert into " + table + " (fcustid,fcustname,forderdate,fqty,fprice) values ('C001','甲纸品',@p0,10,2),('C001','甲纸品',@p1,5,3),('C001','甲纸品',@p2,8,1),('C002','乙包装',@p0,7,1),('C003','丙印刷',@p0,1,1),('C001','甲纸品',@p3,100,1)",
+				new DateTime(2024, 1, 1), new DateTime(2024, 1, 8), new DateTime(2024, 1, 13), new DateTime(2024, 2, 1));
 		}
 
 		private static object[] Row(Dictionary<string, object> row, params string[] columns)
@@ -106,7 +107,7 @@ namespace welvenor.Tests
 			Assert.Contains("pclass=纸板", title);
 			List<Dictionary<string, object>> rows = Ui.ReportRows();
 			Assert.Equal(new[] { "C001", "C002" }, rows.Select(r => r["fcustid"]));
-			Assert.Equal(new object[] { "甲纸品", 20m, 5m, 8m }, Row(rows[0], "fcustname", "fmoney1", "fmoney8", "fmoney13"));
+			Assert.Equal(new object[] { "甲纸品", 20m, 15m, 8m }, Row(rows[0], "fcustname", "fmoney1", "fmoney8", "fmoney13"));
 			Assert.Equal(new object[] { 7m, 0m, 0m }, Row(rows[1], "fmoney1", "fmoney2", "fmoney3"));
 		}
 
@@ -132,7 +133,7 @@ namespace welvenor.Tests
 			Assert.Equal("客户名称", Ui.Cell("A2"));
 			Assert.Equal("1号", Ui.Cell("B2"));
 			Assert.Equal("合计", Ui.Cell("AG2"));
-			Assert.Equal(new object[] { "甲纸品", 20m, 5m, 8m, 43m }, new[] { "A3", "B3", "I3", "N3", "AG3" }.Select(Cell));
+			Assert.Equal(new object[] { "甲纸品", 20m, 15m, 8m, 43m }, new[] { "A3", "B3", "I3", "N3", "AG3" }.Select(Cell));
 			Assert.Equal(new object[] { "乙包装", 7m, 0m, 7m }, new[] { "A4", "B4", "C4", "AG4" }.Select(Cell));
 			Assert.Null(Ui.Cell("A5"));
 		}
