@@ -285,6 +285,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 			System.Data.DataSet dataset=new System.Data.DataSet();
 			// The table name must match what rpt_sendmonth expects, or the report finds no data.
 			datacommand.Fill(dataset,"copm_sendb");
+			component.sqlConnection1.Close();
 			if (dataset.Tables["copm_sendb"].Rows.Count>0)
 			{
 				rpt_sendmonth report=new rpt_sendmonth();
@@ -327,6 +328,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 			System.Data.DataSet dataset=new System.Data.DataSet();
 			// The table name must match what rpt_sendmonthcount expects.
 			datacommand.Fill(dataset,"copm_sendmonth");
+			component.sqlConnection1.Close();
 			if (dataset.Tables["copm_sendmonth"].Rows.Count>0)
 			{
 				rpt_sendmonthcount report=new rpt_sendmonthcount();
@@ -525,6 +527,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 				}
 				else
 				{
+					input.Dispose();
 					return;
 				}
 				input.Dispose();

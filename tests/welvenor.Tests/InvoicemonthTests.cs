@@ -60,6 +60,28 @@ namespace welvenor.Tests
 			}, Ui.ReportRows().Select(r => new object[] { r["fsendno"], r["fdate"], Convert.ToDecimal(r["fmoney"]), r["fnote"], r["fcustname"] }));
 		}
 
+		// The connections established to the SQL Server stand-in (127.0.0.1,14330: port 37FA).
+		private static int Connections()
+		{
+			return System.IO.File.ReadAllLines("/proc/net/tcp").Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)).Count(f => f[2] == "0100007F:37FA" && f[3] == "01");
+		}
+
+		// From an emptied pool, a preview that gives its connection back leaves it to the next one:
+		// the detail, summary and detail previews all run on one connection.
+		[Fact]
+		public void Previews_give_back_their_connection()
+		{
+			Statements();
+			System.Data.SqlClient.SqlConnection.ClearAllPools();
+			int before = Connections();
+			foreach (bool detail in new[] { true, false, true })
+			{
+				Ask("C001", new DateTime(2024, 3, 1), detail);
+				Ui.Click(form, "button1");
+			}
+			Assert.Equal(before + 1, Connections());
+		}
+
 		[Fact]
 		public void Previews_with_no_statement_in_the_month_say_so()
 		{
