@@ -219,10 +219,10 @@ namespace welvenor
 		/// </summary>
 		private void countmonthp()
 		{
-             int year1 = int.Parse(this.dateTimePicker1.Value.Year.ToString());
-             int year2 = int.Parse(this.dateTimePicker2.Value.Year.ToString());
-             int month1 = int.Parse(this.dateTimePicker1.Value.Month.ToString());
-             int month2 = int.Parse(this.dateTimePicker2.Value.Month.ToString());
+             int year1 = this.dateTimePicker1.Value.Year;
+             int year2 = this.dateTimePicker2.Value.Year;
+             int month1 = this.dateTimePicker1.Value.Month;
+             int month2 = this.dateTimePicker2.Value.Month;
             string ls_sql;
             // Year and month are bounded together as yyyymm: a row passes when
             // year(fcdate)*100+month(fcdate) lies in year1*100+month1..year2*100+month2, so a range
@@ -240,7 +240,7 @@ namespace welvenor
             // 2024-03-15 gives "240315", then "2403". Grouping and ordering use this key, so each
             // output row is one customer in one month.
             ls_sql = ls_sql + " group by  fcustid,fcustname,left(convert(varchar(10),fcdate,12),4) order by fcustid,left (convert(varchar(10),fcdate,12),4) ";
-			DAL.Component1 conn=new DAL.Component1();;
+			DAL.Component1 conn=new DAL.Component1();
 			try
 			{
 				conn.sqlConnection1.Open();
@@ -266,7 +266,7 @@ namespace welvenor
 			}
 			catch (SqlException ex)
 			{
-				MessageBox.Show(ex.ToString(),"错误信息",MessageBoxButtons.OK,MessageBoxIcon.Error); ;
+				MessageBox.Show(ex.ToString(),"错误信息",MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 			finally
 			{
@@ -283,7 +283,7 @@ namespace welvenor
 		/// </summary>
 		private void resevemonthp()
 		{
-			DAL.Component1 conn = new DAL.Component1();;
+			DAL.Component1 conn = new DAL.Component1();
 			try
 			{
 				string ls_sql;
@@ -425,7 +425,7 @@ namespace welvenor
 				return;
 			}
 			this.Cursor=System.Windows.Forms.Cursors.WaitCursor;
-			DAL.Component1 conn = new DAL.Component1();;
+			DAL.Component1 conn = new DAL.Component1();
 			try
 			{
 				// "yyMM" gives the same four characters as convert(varchar(4),forderdate,12). For
@@ -562,7 +562,7 @@ namespace welvenor
 				return;
 			}
 			this.Cursor=System.Windows.Forms.Cursors.WaitCursor;
-			DAL.Component1 conn = new DAL.Component1();;
+			DAL.Component1 conn = new DAL.Component1();
 			try
 			{
 				// This builds the same yymm key as fastexcelp by hand: 2024 and 3 give "24" + "03"
