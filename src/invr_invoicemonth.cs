@@ -235,7 +235,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 			this.Controls.Add(this.dateTimePicker1);
 			this.Name = "invr_invoicemonth";
 			this.Text = "送货月结立账单查询";
-			this.Load += new System.EventHandler(this.copr_sendmonth_Load);
+			this.Load += new System.EventHandler(this.invr_invoicemonth_Load);
 			((System.ComponentModel.ISupportInitialize)(this.rptds_sendbmonthset1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.rptds_sendmoneyhz1)).EndInit();
 			this.groupBox1.ResumeLayout(false);
@@ -464,9 +464,9 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 						MessageBox.Show("没有符合条件的记录！","系统提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 					}
 				}
-				catch(System.Data.SqlClient.SqlException Sys)
+				catch(System.Data.SqlClient.SqlException ex)
 				{
-					MessageBox.Show(Sys.ToString(),"错误");
+					MessageBox.Show(ex.ToString(),"错误");
 
 				}
 				finally
@@ -484,7 +484,7 @@ GROUP BY copm_sendb.fcustid, copm_sendb.fcustname, copm_sendb.fdate";
 		/// <summary>
 		/// Starts on today's date, which replaces the designer default.
 		/// </summary>
-		private void copr_sendmonth_Load(object sender, System.EventArgs e)
+		private void invr_invoicemonth_Load(object sender, System.EventArgs e)
 		{
 			dateTimePicker1.Value=System.DateTime.Now.Date;
 		}
